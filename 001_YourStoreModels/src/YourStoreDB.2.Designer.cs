@@ -8,8 +8,8 @@ namespace YourStore.Models
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="YourSotre", Name="aspnet_Membership")]
-    public class aspnet_Membership : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="YourSotre", Name="aspnet_Membership")]
+    public class aspnet_Membership : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -57,7 +57,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ApplicationId
         {
@@ -68,7 +68,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("ApplicationId");
-                this._ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ApplicationId");
             }
         }
@@ -77,7 +77,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -90,7 +90,7 @@ namespace YourStore.Models
                 if (_UserId != value)
                 {
                     this.ReportPropertyChanging("UserId");
-                    this._UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("UserId");
                 }
             }
@@ -100,7 +100,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Password
         {
@@ -111,7 +111,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("Password");
-                this._Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Password");
             }
         }
@@ -120,7 +120,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PasswordFormat
         {
@@ -131,7 +131,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("PasswordFormat");
-                this._PasswordFormat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PasswordFormat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PasswordFormat");
             }
         }
@@ -140,7 +140,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PasswordSalt
         {
@@ -151,7 +151,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("PasswordSalt");
-                this._PasswordSalt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PasswordSalt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PasswordSalt");
             }
         }
@@ -160,7 +160,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MobilePIN
         {
@@ -171,7 +171,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("MobilePIN");
-                this._MobilePIN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MobilePIN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MobilePIN");
             }
         }
@@ -180,7 +180,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Email
         {
@@ -191,7 +191,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("Email");
-                this._Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Email");
             }
         }
@@ -200,7 +200,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LoweredEmail
         {
@@ -211,7 +211,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("LoweredEmail");
-                this._LoweredEmail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._LoweredEmail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LoweredEmail");
             }
         }
@@ -220,7 +220,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PasswordQuestion
         {
@@ -231,7 +231,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("PasswordQuestion");
-                this._PasswordQuestion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PasswordQuestion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PasswordQuestion");
             }
         }
@@ -240,7 +240,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PasswordAnswer
         {
@@ -251,7 +251,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("PasswordAnswer");
-                this._PasswordAnswer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PasswordAnswer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PasswordAnswer");
             }
         }
@@ -260,7 +260,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsApproved
         {
@@ -271,7 +271,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("IsApproved");
-                this._IsApproved = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsApproved = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsApproved");
             }
         }
@@ -280,7 +280,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsLockedOut
         {
@@ -291,7 +291,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("IsLockedOut");
-                this._IsLockedOut = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsLockedOut = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsLockedOut");
             }
         }
@@ -300,7 +300,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CreateDate
         {
@@ -311,7 +311,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("CreateDate");
-                this._CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreateDate");
             }
         }
@@ -320,7 +320,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastLoginDate
         {
@@ -331,7 +331,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("LastLoginDate");
-                this._LastLoginDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastLoginDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastLoginDate");
             }
         }
@@ -340,7 +340,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastPasswordChangedDate
         {
@@ -351,7 +351,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("LastPasswordChangedDate");
-                this._LastPasswordChangedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastPasswordChangedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastPasswordChangedDate");
             }
         }
@@ -360,7 +360,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastLockoutDate
         {
@@ -371,7 +371,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("LastLockoutDate");
-                this._LastLockoutDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastLockoutDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastLockoutDate");
             }
         }
@@ -380,7 +380,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FailedPasswordAttemptCount
         {
@@ -391,7 +391,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("FailedPasswordAttemptCount");
-                this._FailedPasswordAttemptCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FailedPasswordAttemptCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FailedPasswordAttemptCount");
             }
         }
@@ -400,7 +400,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FailedPasswordAttemptWindowStart
         {
@@ -411,7 +411,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("FailedPasswordAttemptWindowStart");
-                this._FailedPasswordAttemptWindowStart = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FailedPasswordAttemptWindowStart = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FailedPasswordAttemptWindowStart");
             }
         }
@@ -420,7 +420,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FailedPasswordAnswerAttemptCount
         {
@@ -431,7 +431,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("FailedPasswordAnswerAttemptCount");
-                this._FailedPasswordAnswerAttemptCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FailedPasswordAnswerAttemptCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FailedPasswordAnswerAttemptCount");
             }
         }
@@ -440,7 +440,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FailedPasswordAnswerAttemptWindowStart
         {
@@ -451,7 +451,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("FailedPasswordAnswerAttemptWindowStart");
-                this._FailedPasswordAnswerAttemptWindowStart = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FailedPasswordAnswerAttemptWindowStart = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FailedPasswordAnswerAttemptWindowStart");
             }
         }
@@ -460,7 +460,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comment
         {
@@ -471,7 +471,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("Comment");
-                this._Comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comment");
             }
         }
@@ -485,17 +485,17 @@ namespace YourStore.Models
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("YourSotre", "FK__aspnet_Me__Appli__412EB0B6", "aspnet_Applications")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("YourSotre", "FK__aspnet_Me__Appli__412EB0B6", "aspnet_Applications")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::YourStore.Models.aspnet_Applications aspnet_Applications
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Me__Appli__412EB0B6", "aspnet_Applications").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Me__Appli__412EB0B6", "aspnet_Applications").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Me__Appli__412EB0B6", "aspnet_Applications").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Me__Appli__412EB0B6", "aspnet_Applications").Value = value;
             }
         }
         /// <summary>
@@ -503,24 +503,24 @@ namespace YourStore.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::YourStore.Models.aspnet_Applications> aspnet_ApplicationsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::YourStore.Models.aspnet_Applications> aspnet_ApplicationsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Me__Appli__412EB0B6", "aspnet_Applications");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Me__Appli__412EB0B6", "aspnet_Applications");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Me__Appli__412EB0B6", "aspnet_Applications", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Me__Appli__412EB0B6", "aspnet_Applications", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("YourSotre", "FK__aspnet_Me__UserI__4222D4EF", "aspnet_Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("YourSotre", "FK__aspnet_Me__UserI__4222D4EF", "aspnet_Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -528,11 +528,11 @@ namespace YourStore.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Users>("YourSotre.FK__aspnet_Me__UserI__4222D4EF", "aspnet_Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Users>("YourSotre.FK__aspnet_Me__UserI__4222D4EF", "aspnet_Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Users>("YourSotre.FK__aspnet_Me__UserI__4222D4EF", "aspnet_Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Users>("YourSotre.FK__aspnet_Me__UserI__4222D4EF", "aspnet_Users").Value = value;
             }
         }
         /// <summary>
@@ -540,17 +540,17 @@ namespace YourStore.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::YourStore.Models.aspnet_Users> aspnet_UsersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::YourStore.Models.aspnet_Users> aspnet_UsersReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Users>("YourSotre.FK__aspnet_Me__UserI__4222D4EF", "aspnet_Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Users>("YourSotre.FK__aspnet_Me__UserI__4222D4EF", "aspnet_Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::YourStore.Models.aspnet_Users>("YourSotre.FK__aspnet_Me__UserI__4222D4EF", "aspnet_Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::YourStore.Models.aspnet_Users>("YourSotre.FK__aspnet_Me__UserI__4222D4EF", "aspnet_Users", value);
                 }
             }
         }
@@ -567,8 +567,8 @@ namespace YourStore.Models
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="YourSotre", Name="aspnet_Paths")]
-    public class aspnet_Paths : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="YourSotre", Name="aspnet_Paths")]
+    public class aspnet_Paths : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -594,7 +594,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ApplicationId
         {
@@ -605,7 +605,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("ApplicationId");
-                this._ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ApplicationId");
             }
         }
@@ -614,7 +614,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid PathId
         {
@@ -627,7 +627,7 @@ namespace YourStore.Models
                 if (_PathId != value)
                 {
                     this.ReportPropertyChanging("PathId");
-                    this._PathId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._PathId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PathId");
                 }
             }
@@ -637,7 +637,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Path
         {
@@ -648,7 +648,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("Path");
-                this._Path = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Path = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Path");
             }
         }
@@ -657,7 +657,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LoweredPath
         {
@@ -668,7 +668,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("LoweredPath");
-                this._LoweredPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._LoweredPath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LoweredPath");
             }
         }
@@ -680,7 +680,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("YourSotre", "FK__aspnet_Pa__Appli__7A672E12", "aspnet_Applications")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("YourSotre", "FK__aspnet_Pa__Appli__7A672E12", "aspnet_Applications")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -688,11 +688,11 @@ namespace YourStore.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Pa__Appli__7A672E12", "aspnet_Applications").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Pa__Appli__7A672E12", "aspnet_Applications").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Pa__Appli__7A672E12", "aspnet_Applications").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Pa__Appli__7A672E12", "aspnet_Applications").Value = value;
             }
         }
         /// <summary>
@@ -700,24 +700,24 @@ namespace YourStore.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::YourStore.Models.aspnet_Applications> aspnet_ApplicationsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::YourStore.Models.aspnet_Applications> aspnet_ApplicationsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Pa__Appli__7A672E12", "aspnet_Applications");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Pa__Appli__7A672E12", "aspnet_Applications");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Pa__Appli__7A672E12", "aspnet_Applications", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::YourStore.Models.aspnet_Applications>("YourSotre.FK__aspnet_Pa__Appli__7A672E12", "aspnet_Applications", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("YourSotre", "FK__aspnet_Pe__PathI__02084FDA", "aspnet_PersonalizationAllUsers")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("YourSotre", "FK__aspnet_Pe__PathI__02084FDA", "aspnet_PersonalizationAllUsers")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -725,11 +725,11 @@ namespace YourStore.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_PersonalizationAllUsers>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_PersonalizationAllUsers").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_PersonalizationAllUsers>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_PersonalizationAllUsers").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_PersonalizationAllUsers>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_PersonalizationAllUsers").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_PersonalizationAllUsers>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_PersonalizationAllUsers").Value = value;
             }
         }
         /// <summary>
@@ -737,38 +737,38 @@ namespace YourStore.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::YourStore.Models.aspnet_PersonalizationAllUsers> aspnet_PersonalizationAllUsersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::YourStore.Models.aspnet_PersonalizationAllUsers> aspnet_PersonalizationAllUsersReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_PersonalizationAllUsers>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_PersonalizationAllUsers");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_PersonalizationAllUsers>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_PersonalizationAllUsers");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::YourStore.Models.aspnet_PersonalizationAllUsers>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_PersonalizationAllUsers", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::YourStore.Models.aspnet_PersonalizationAllUsers>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_PersonalizationAllUsers", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("YourSotre", "FK__aspnet_Pe__PathI__07C12930", "aspnet_PersonalizationPerUser")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("YourSotre", "FK__aspnet_Pe__PathI__07C12930", "aspnet_PersonalizationPerUser")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::YourStore.Models.aspnet_PersonalizationPerUser> aspnet_PersonalizationPerUser
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::YourStore.Models.aspnet_PersonalizationPerUser> aspnet_PersonalizationPerUser
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::YourStore.Models.aspnet_PersonalizationPerUser>("YourSotre.FK__aspnet_Pe__PathI__07C12930", "aspnet_PersonalizationPerUser");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::YourStore.Models.aspnet_PersonalizationPerUser>("YourSotre.FK__aspnet_Pe__PathI__07C12930", "aspnet_PersonalizationPerUser");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::YourStore.Models.aspnet_PersonalizationPerUser>("YourSotre.FK__aspnet_Pe__PathI__07C12930", "aspnet_PersonalizationPerUser", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::YourStore.Models.aspnet_PersonalizationPerUser>("YourSotre.FK__aspnet_Pe__PathI__07C12930", "aspnet_PersonalizationPerUser", value);
                 }
             }
         }
@@ -785,8 +785,8 @@ namespace YourStore.Models
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="YourSotre", Name="aspnet_PersonalizationAllUsers")]
-    public class aspnet_PersonalizationAllUsers : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="YourSotre", Name="aspnet_PersonalizationAllUsers")]
+    public class aspnet_PersonalizationAllUsers : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -810,7 +810,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid PathId
         {
@@ -823,7 +823,7 @@ namespace YourStore.Models
                 if (_PathId != value)
                 {
                     this.ReportPropertyChanging("PathId");
-                    this._PathId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._PathId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PathId");
                 }
             }
@@ -833,18 +833,18 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] PageSettings
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_PageSettings);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_PageSettings);
             }
             set
             {
                 this.ReportPropertyChanging("PageSettings");
-                _PageSettings = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PageSettings = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PageSettings");
             }
         }
@@ -853,7 +853,7 @@ namespace YourStore.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastUpdatedDate
         {
@@ -864,7 +864,7 @@ namespace YourStore.Models
             set
             {
                 this.ReportPropertyChanging("LastUpdatedDate");
-                this._LastUpdatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastUpdatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastUpdatedDate");
             }
         }
@@ -878,17 +878,17 @@ namespace YourStore.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("YourSotre", "FK__aspnet_Pe__PathI__02084FDA", "aspnet_Paths")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("YourSotre", "FK__aspnet_Pe__PathI__02084FDA", "aspnet_Paths")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public global::YourStore.Models.aspnet_Paths aspnet_Paths
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Paths>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_Paths").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Paths>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_Paths").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Paths>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_Paths").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Paths>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_Paths").Value = value;
             }
         }
         /// <summary>
@@ -896,17 +896,17 @@ namespace YourStore.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::YourStore.Models.aspnet_Paths> aspnet_PathsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::YourStore.Models.aspnet_Paths> aspnet_PathsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Paths>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_Paths");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::YourStore.Models.aspnet_Paths>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_Paths");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::YourStore.Models.aspnet_Paths>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_Paths", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::YourStore.Models.aspnet_Paths>("YourSotre.FK__aspnet_Pe__PathI__02084FDA", "aspnet_Paths", value);
                 }
             }
         }

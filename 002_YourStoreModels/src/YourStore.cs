@@ -3,7 +3,7 @@ namespace YourStore.Models
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -14,7 +14,7 @@ namespace YourStore.Models
     [EdmEntityTypeAttribute(NamespaceName="YourSotre", Name="aspnet_WebEvent_Events")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class aspnet_WebEvent_Events : global::System.Data.Objects.DataClasses.EntityObject
+    public class aspnet_WebEvent_Events : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new aspnet_WebEvent_Events object.
@@ -335,7 +335,7 @@ namespace YourStore.Models
     [MetadataTypeAttribute(typeof(Category.ProductMetaData))]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class Category : global::System.Data.Objects.DataClasses.EntityObject
+    public class Category : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Category object.
@@ -514,7 +514,7 @@ namespace YourStore.Models
             /// For example, 49.99 and 1000.01 are rejected, while 50 and 1000 pass.
             /// </summary>
             [Required(ErrorMessage = "Price is required")]
-            [Range(50.0, 1000.0,ErrorMessage="Price must be between 0.01 and 100.00")]
+            [Range(50.0, 1000.0,ErrorMessage="Price must be between 50.00 and 1000.00")]
             public object Price { get; set; }
         }
     }
