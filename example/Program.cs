@@ -28,6 +28,7 @@ namespace YourStore.Models.Example
                 }
 
                 var category = Category.CreateCategory(0, args[0], false);
+                Product first = null;
                 foreach (var arg in args.Skip(1))
                 {
                     var product = BindProduct(arg);
@@ -35,12 +36,12 @@ namespace YourStore.Models.Example
                     {
                         product.CreatedOn = DateTime.Now;
                         category.Products.Add(product);
+                        first = first ?? product;
                     }
                 }
                 db.AddToCategories(category);
                 db.SaveChanges();
 
-                var first = category.Products.OrderBy(p => p.ProductId).FirstOrDefault();
                 if (first != null)
                 {
                     db.AddToCarts(Cart.CreateCart(0, "example", first.ProductId, 1, DateTime.Now));
