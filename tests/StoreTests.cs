@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Data.Entity.Core;
 using System.Data.Entity.Core.EntityClient;
 using System.IO;
 using System.Linq;
@@ -105,6 +106,21 @@ namespace YourStore.Models.Tests
                 Assert.Equal(db.Orders.Single().OrderId, detail.Order.OrderId);
                 Assert.Equal("Cap", detail.Product.Name);
                 Assert.Equal(110m, detail.Quantity * detail.UnitPrice);
+            }
+        }
+
+        [Fact]
+        public void ProductOfAMissingCategoryIsRefused()
+        {
+            using (var db = new YourStoreEntities())
+            {
+                db.AddToProducts(NewProduct("Orphan", 60m));
+                Assert.Throws<UpdateException>(() => db.SaveChanges());
+            }
+
+            using (var db = new YourStoreEntities())
+            {
+                Assert.Empty(db.Products.ToList());
             }
         }
 
