@@ -75,5 +75,21 @@ namespace YourStore.Models.Tests
             Assert.Single(Errors(Bind(Form("Shirt", "60", new string('i', 1025)), out product), "Image"));
             Assert.True(Bind(Form("Shirt", "60", new string('i', 1024)), out product).IsValid);
         }
+
+        [Fact]
+        public void CategoryFormBindsWithoutProductRules()
+        {
+            var form = new FormCollection();
+            form["Name"] = "Shirts";
+            var bindingContext = new ModelBindingContext
+            {
+                ModelMetadata = ModelMetadataProviders.Current.GetMetadataForType(null, typeof(Category)),
+                ValueProvider = form
+            };
+            var category = (Category)new DefaultModelBinder().BindModel(new ControllerContext(), bindingContext);
+
+            Assert.True(bindingContext.ModelState.IsValid);
+            Assert.Equal("Shirts", category.Name);
+        }
     }
 }

@@ -327,12 +327,11 @@ namespace YourStore.Models
     }
     
     /// <summary>
-    /// Editor and validation rules come from ProductMetaData, not from this class. IsReference=true
+    /// ProductMetaData, nested here, holds the editor and validation rules of Product. IsReference=true
     /// keeps object identity during DataContract serialization, so the Category to Product cycle is
     /// written once instead of recursing.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="YourSotre", Name="Category")]
-    [MetadataTypeAttribute(typeof(Category.ProductMetaData))]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class Category : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
